@@ -1,0 +1,7 @@
+namespace LanvoVik.Baumansicht.DirB
+{
+    public partial class Page3
+    {
+        protected global::System.Web.UI.WebControls.SiteMapDataSource SitemapData;
+    }
+}
