@@ -29,6 +29,8 @@ start_page() {
     [ -n "$script" ] && [ "$(status "${script#<script src=\"}")" = 200 ]
 }
 check "start page shows the tree and its script loads" start_page
+check "DirA's pages show the tree" eval 'shows_tree /DirA/Page1.aspx && shows_tree /DirA/Page2.aspx && shows_tree /DirA/Page3.aspx'
+check "DirB's pages show the tree" eval 'shows_tree /DirB/Page1.aspx && shows_tree /DirB/Page2.aspx && shows_tree /DirB/Page3.aspx'
 
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
