@@ -11,11 +11,13 @@ passed=0 failed=0
 
 status() { curl -s -o "$out" -w '%{http_code}' "$base$1"; }
 
-# $1 answers 200 and holds the tree with a link to each of the seven pages.
+# Each page named answers 200 and holds the tree with a link to each of the seven pages.
 shows_tree() {
-    [ "$(status "$1")" = 200 ] && grep -q TreeView_ToggleExpand "$out" || return 1
-    for p in /default.aspx /DirA/Page{1,2,3}.aspx /DirB/Page{1,2,3}.aspx; do
-        grep -q "href=\"$p\"" "$out" || return 1
+    for page; do
+        [ "$(status "$page")" = 200 ] && grep -q TreeView_ToggleExpand "$out" || return 1
+        for p in /default.aspx /DirA/Page{1,2,3}.aspx /DirB/Page{1,2,3}.aspx; do
+            grep -q "href=\"$p\"" "$out" || return 1
+        done
     done
 }
 
@@ -24,13 +26,13 @@ check() {
 }
 
 start_page() {
-    shows_tree / && shows_tree /default.aspx || return 1
+    shows_tree / /default.aspx || return 1
     script=$(grep -o '<script src="/WebResource.axd[^"]*' "$out" | head -1)
     [ -n "$script" ] && [ "$(status "${script#<script src=\"}")" = 200 ]
 }
 check "start page shows the tree and its script loads" start_page
-check "DirA's pages show the tree" eval 'shows_tree /DirA/Page1.aspx && shows_tree /DirA/Page2.aspx && shows_tree /DirA/Page3.aspx'
-check "DirB's pages show the tree" eval 'shows_tree /DirB/Page1.aspx && shows_tree /DirB/Page2.aspx && shows_tree /DirB/Page3.aspx'
+check "DirA's pages show the tree" shows_tree /DirA/Page{1,2,3}.aspx
+check "DirB's pages show the tree" shows_tree /DirB/Page{1,2,3}.aspx
 
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
